@@ -1,6 +1,6 @@
 using System.Diagnostics;
 
-namespace Obsalin
+namespace Obsalin.RentaTec
 {
 	public class AppSettings
 	{

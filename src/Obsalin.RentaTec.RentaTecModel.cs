@@ -42,7 +42,7 @@ namespace Obsalin
 		private int _id;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private IndonetworkUserImages[] _images;
+		private ChinayelloComUserImages[] _images;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private bool _is_banned;
@@ -69,7 +69,7 @@ namespace Obsalin
 		private string _phone;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private IndonetworkShowroomAddress _showroom_address;
+		private ChinayelloComShowroomAddress _showroom_address;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private string _verification_status;
@@ -122,7 +122,7 @@ namespace Obsalin
 			}
 		}
 
-		public IndonetworkUserImages[] images
+		public ChinayelloComUserImages[] images
 		{
 			get
 			{
@@ -230,7 +230,7 @@ namespace Obsalin
 			}
 		}
 
-		public IndonetworkShowroomAddress showroom_address
+		public ChinayelloComShowroomAddress showroom_address
 		{
 			get
 			{
