@@ -11,6 +11,16 @@ namespace Obsalin.Tests
             ""locations"": [""Jakarta"", ""Bandung""],
             ""showroom_address"": {""pincode"": ""012345"", ""city"": ""Jakarta""}}";
 
+        // Both sites' profiles hold the same image and address types, so those parts bind alike.
+        private static void AssertSharedParts(ChinayelloComUserImages[] images, ChinayelloComShowroomAddress address, object locations)
+        {
+            Assert.Equal("b.jpg", images[1].Url);
+            Assert.Equal("x2", images[1].external_id);
+            Assert.Equal("012345", address.Pincode);
+            Assert.Equal("Jakarta", address.City);
+            Assert.Equal(new JArray("Jakarta", "Bandung"), (JArray)locations);
+        }
+
         [Fact]
         public void ChinayelloComUser_BindsUserData()
         {
@@ -20,11 +30,7 @@ namespace Obsalin.Tests
             Assert.Equal("Seller", d.Name);
             Assert.Equal("0812", d.phone);
             Assert.True(d.has_phone && d.is_phone_visible);
-            Assert.Equal("b.jpg", d.images[1].Url);
-            Assert.Equal("x2", d.images[1].external_id);
-            Assert.Equal("012345", d.showroom_address.Pincode);
-            Assert.Equal("Jakarta", d.showroom_address.City);
-            Assert.Equal(new JArray("Jakarta", "Bandung"), (JArray)d.locations);
+            AssertSharedParts(d.images, d.showroom_address, d.locations);
         }
 
         [Fact]
@@ -36,11 +42,7 @@ namespace Obsalin.Tests
             Assert.Equal("Seller", d.name);
             Assert.Equal("0812", d.phone);
             Assert.True(d.has_phone && d.is_phone_visible);
-            Assert.Equal("b.jpg", d.images[1].Url);
-            Assert.Equal("x2", d.images[1].external_id);
-            Assert.Equal("012345", d.showroom_address.Pincode);
-            Assert.Equal("Jakarta", d.showroom_address.City);
-            Assert.Equal(new JArray("Jakarta", "Bandung"), (JArray)d.locations);
+            AssertSharedParts(d.images, d.showroom_address, d.locations);
         }
     }
 }
