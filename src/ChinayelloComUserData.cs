@@ -4,8 +4,6 @@
  * two companion types. Nothing here fills, checks or links the values, so every rule about them
  * lives in the code that reads or writes them.
  */
-using System.Security.Permissions;
-
 namespace Obsalin
 {
     /// <summary>
